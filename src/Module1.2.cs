@@ -918,11 +918,11 @@ internal partial class Module1 {
         return rgd();
     }
     /// <summary>
-    /// The bEnable argument is ignored. The flag is set to 1 only when system metric 4096 reads as
-    /// zero, and to 0 otherwise.
+    /// The flag is set to 1 only when bEnable is nonzero and system metric 4096 reads as zero, and
+    /// to 0 otherwise.
     /// </summary>
     internal static void enableSplashScreen(int bEnable) {
-        lfx = GetSystemMetrics(4096) == 0 ? 1 : 0;
+        lfx = bEnable != 0 && GetSystemMetrics(4096) == 0 ? 1 : 0;
     }
     /// <summary>
     /// The timer id is not checked, so any timer on the splash window triggers the same call.
