@@ -78,14 +78,14 @@ internal partial class Module1 {
     /// id with a message number, so ids and numbers must stay matched to the dialog resource.
     /// </summary>
     internal static unsafe void DoDataExchangeCConfigGen(DConfigGen* b) {
-        setStaticText((CStatic*)sul((CWnd*)b, 1247), phu(5781));
-        setStaticText((CStatic*)sul((CWnd*)b, 1249), phu(5782));
-        setStaticText((CStatic*)sul((CWnd*)b, 1251), phu(5783));
-        setButtonText((CButton*)sul((CWnd*)b, 1252), phu(5806));
-        setButtonText((CButton*)sul((CWnd*)b, 1253), phu(5807));
-        setButtonText((CButton*)sul((CWnd*)b, 1130), phu(5730));
-        setButtonText((CButton*)sul((CWnd*)b, 1270), phu(5603));
-        setStaticText((CStatic*)sul((CWnd*)b, 1127), phu(5732));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1247), GetMessageText(5781));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1249), GetMessageText(5782));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1251), GetMessageText(5783));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1252), GetMessageText(5806));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1253), GetMessageText(5807));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1130), GetMessageText(5730));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1270), GetMessageText(5603));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1127), GetMessageText(5732));
     }
     /// <summary>
     /// Every help request on this page opens the help topic through the same call with argument 1.
@@ -116,11 +116,11 @@ internal partial class Module1 {
         return ozp();
     }
     internal static unsafe void DoDataExchangeCConfigPerf(DConfigPerf* b) {
-        setStaticText((CStatic*)sul((CWnd*)b, 1132), phu(5733));
-        setStaticText((CStatic*)sul((CWnd*)b, 1165), phu(5734));
-        setStaticText((CStatic*)sul((CWnd*)b, 1169), phu(5758));
-        setStaticText((CStatic*)sul((CWnd*)b, 1254), phu(5779));
-        setStaticText((CStatic*)sul((CWnd*)b, 1257), phu(5780));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1132), GetMessageText(5733));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1165), GetMessageText(5734));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1169), GetMessageText(5758));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1254), GetMessageText(5779));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1257), GetMessageText(5780));
     }
     internal static unsafe void OnHelpInfoCConfigPerf(DConfigPerf* b) {
         sxm((CPropertyPage*)b, 1);
@@ -148,12 +148,12 @@ internal partial class Module1 {
         return pac();
     }
     internal static unsafe void DoDataExchangeCConfigLog(DConfigLog* b) {
-        setStaticText((CStatic*)sul((CWnd*)b, 1138), phu(448));
-        setStaticText((CStatic*)sul((CWnd*)b, 1142), phu(451));
-        setStaticText((CStatic*)sul((CWnd*)b, 1145), phu(452));
-        setButtonText((CButton*)sul((CWnd*)b, 1140), phu(449));
-        setButtonText((CButton*)sul((CWnd*)b, 1146), phu(453));
-        setButtonText((CButton*)sul((CWnd*)b, 1141), phu(450));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1138), GetMessageText(448));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1142), GetMessageText(451));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1145), GetMessageText(452));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1140), GetMessageText(449));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1146), GetMessageText(453));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1141), GetMessageText(450));
     }
     internal static unsafe void OnHelpInfoCConfigLog(DConfigLog* b) {
         sxm((CPropertyPage*)b, 1);
@@ -227,10 +227,10 @@ internal partial class Module1 {
     /// that has them.
     /// </summary>
     internal static unsafe void DoDataExchangeCConfigSheet(DConfigSheet* b) {
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(411));
-        setButtonText((CButton*)sul((CWnd*)b, 12321), phu(422));
-        setButtonText((CButton*)sul((CWnd*)b, 9), phu(407));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(411));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 12321), GetMessageText(422));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 9), GetMessageText(407));
     }
     internal static unsafe void registerAtExit5() {
         _atexit_m(&pdp);
@@ -290,56 +290,56 @@ internal partial class Module1 {
         _atexit_m(&phq);
     }
     internal static unsafe void enableSpinButton(CSpinButtonCtrl* buttonItem, dsEnableState_t state) {
-        swo((CWnd*)buttonItem, (int)state);
+        WndEnableWindow((CWnd*)buttonItem, (int)state);
     }
     internal static unsafe void showSpinButton(CSpinButtonCtrl* buttonItem, dsShowState_t state) {
-        sva((CWnd*)buttonItem, (int)state);
+        WndShowWindow((CWnd*)buttonItem, (int)state);
     }
     internal static unsafe void setDialogTitle(CWnd* theDialog, sbyte* newText) {
-        syt(theDialog, newText);
+        WndSetWindowText(theDialog, newText);
     }
     internal static unsafe void enableCheckbox(CButton* checkbox, dsEnableState_t state) {
-        swo((CWnd*)checkbox, (int)state);
+        WndEnableWindow((CWnd*)checkbox, (int)state);
     }
     internal static unsafe void enableRadioButton(CButton* radioButton, dsEnableState_t state) {
-        swo((CWnd*)radioButton, (int)state);
+        WndEnableWindow((CWnd*)radioButton, (int)state);
     }
     internal static unsafe void enablePopupMenu(CComboBox* popupmenu, dsEnableState_t state) {
-        swo((CWnd*)popupmenu, (int)state);
+        WndEnableWindow((CWnd*)popupmenu, (int)state);
     }
     internal static unsafe void setEditText(CEdit* editfield, sbyte* newText) {
-        syt((CWnd*)editfield, newText);
+        WndSetWindowText((CWnd*)editfield, newText);
     }
     /// <summary>
     /// maxLength is a ushort, so a caller cannot ask for more than 65535 characters, even if the
     /// buffer is larger.
     /// </summary>
     internal static unsafe void getEditText(CEdit* editfield, sbyte* stringBuffer, ushort maxLength) {
-        syu((CWnd*)editfield, stringBuffer, (int)maxLength);
+        WndGetWindowText((CWnd*)editfield, stringBuffer, (int)maxLength);
     }
     internal static unsafe void enableEdit(CEdit* editfield, dsEnableState_t state) {
-        swo((CWnd*)editfield, (int)state);
+        WndEnableWindow((CWnd*)editfield, (int)state);
     }
     internal static unsafe void setStaticText(CStatic* textItem, sbyte* newText) {
-        syt((CWnd*)textItem, newText);
+        WndSetWindowText((CWnd*)textItem, newText);
     }
     internal static unsafe void getStaticText(CStatic* textItem, sbyte* stringBuffer, ushort maxLength) {
-        syu((CWnd*)textItem, stringBuffer, (int)maxLength);
+        WndGetWindowText((CWnd*)textItem, stringBuffer, (int)maxLength);
     }
     internal static unsafe void enableStatic(CStatic* textItem, dsEnableState_t state) {
-        swo((CWnd*)textItem, (int)state);
+        WndEnableWindow((CWnd*)textItem, (int)state);
     }
     internal static unsafe void enableButton(CButton* buttonItem, dsEnableState_t state) {
-        swo((CWnd*)buttonItem, (int)state);
+        WndEnableWindow((CWnd*)buttonItem, (int)state);
     }
     internal static unsafe void setButtonText(CButton* buttonItem, sbyte* newText) {
-        syt((CWnd*)buttonItem, newText);
+        WndSetWindowText((CWnd*)buttonItem, newText);
     }
     /// <summary>
     /// Sets the caption on the parent of the given window, not on the window itself.
     /// </summary>
     internal static unsafe void setParentText(CWnd* theWindow, sbyte* newText) {
-        syt((CWnd*)sys(theWindow), newText);
+        WndSetWindowText((CWnd*)WndGetParent(theWindow), newText);
     }
     internal static unsafe void registerAtExit8() {
         _atexit_m(&pjy);
@@ -373,7 +373,7 @@ internal partial class Module1 {
         return pns();
     }
     internal static unsafe void activateFrameCInactivateFrame(DInactivateFrame* b, int nCmdShow) {
-        swa((CMDIChildWnd*)b, nCmdShow);
+        MdiChildWndActivateFrame((CMDIChildWnd*)b, nCmdShow);
     }
     internal static unsafe void emptyHandlerCInactivateFrame(DInactivateFrame* b) {}
     internal static unsafe void registerAtExit11() {
@@ -418,11 +418,11 @@ internal partial class Module1 {
     internal static unsafe void DoDataExchangeCInto(DInto* b) {
         // The title and the static control at 1220 both use message 5812, so they always show the
         // same text.
-        setDialogTitle((CWnd*)b, phu(5812));
-        setStaticText((CStatic*)sul((CWnd*)b, 1220), phu(5812));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(411));
-        setButtonText((CButton*)sul((CWnd*)b, 1224), phu(407));
+        setDialogTitle((CWnd*)b, GetMessageText(5812));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1220), GetMessageText(5812));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(411));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1224), GetMessageText(407));
     }
     internal static unsafe void registerAtExit15() {
         _atexit_m(&pwd);
@@ -430,10 +430,10 @@ internal partial class Module1 {
     internal static unsafe int insertTextItem(CListCtrl* b, int nItem, sbyte* lpszItem) {
         // Inserts a text-only row with mask 1, no image and no item data. Returns the index of the
         // new row.
-        return pwf(b, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
+        return ListCtrlInsertItem(b, 1u, nItem, lpszItem, 0u, 0u, 0, 0L);
     }
     internal static unsafe void destructLocPolListCtrl(LocPolListCtrl* b) {
-        swk((CListCtrl*)b);
+        ListCtrlDestroy((CListCtrl*)b);
     }
     internal static unsafe AFX_MSGMAP* getThisMessageMapCLocPolicyBindingDlg(DLocPolicyBindingDlg* b) {
         return pwq();
@@ -461,19 +461,19 @@ internal partial class Module1 {
         return pzj();
     }
     internal static unsafe void DoDataExchangeCLocPolicyMgmtDlg(DLocPolicyMgmtDlg* b) {
-        setDialogTitle((CWnd*)b, phu(529));
-        setStaticText((CStatic*)sul((CWnd*)b, 1315), phu(568));
-        setStaticText((CStatic*)sul((CWnd*)b, 1312), phu(530));
-        setStaticText((CStatic*)sul((CWnd*)b, 1313), phu(531));
-        setStaticText((CStatic*)sul((CWnd*)b, 1314), phu(532));
+        setDialogTitle((CWnd*)b, GetMessageText(529));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1315), GetMessageText(568));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1312), GetMessageText(530));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1313), GetMessageText(531));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1314), GetMessageText(532));
         // Message 533 labels both 1317 and 1316.
-        setStaticText((CStatic*)sul((CWnd*)b, 1317), phu(533));
-        setStaticText((CStatic*)sul((CWnd*)b, 1316), phu(533));
-        setButtonText((CButton*)sul((CWnd*)b, 1307), phu(534));
-        setButtonText((CButton*)sul((CWnd*)b, 1304), phu(535));
-        setButtonText((CButton*)sul((CWnd*)b, 1305), phu(536));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 1383), phu(407));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1317), GetMessageText(533));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1316), GetMessageText(533));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1307), GetMessageText(534));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1304), GetMessageText(535));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1305), GetMessageText(536));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1383), GetMessageText(407));
     }
     internal static unsafe void onNotifyCLocPolicyMgmtDlg(DLocPolicyMgmtDlg* b, tagNMHDR* pNMHDR, long* pResult) {
         pzx(b);
@@ -510,11 +510,11 @@ internal partial class Module1 {
         return qcb();
     }
     internal static unsafe void DoDataExchangeCManagedCapacityDlg(DManagedCapacityDlg* b) {
-        setDialogTitle((CWnd*)b, phu(5905));
-        setStaticText((CStatic*)sul((CWnd*)b, 1382), phu(5906));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 1383), phu(407));
-        setButtonText((CButton*)sul((CWnd*)b, 1377), phu(5912));
+        setDialogTitle((CWnd*)b, GetMessageText(5905));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1382), GetMessageText(5906));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1383), GetMessageText(407));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1377), GetMessageText(5912));
     }
     internal static unsafe void* destroyBsk(bsk* b, uint deallocateFlags) {
         qcw(b);
@@ -539,7 +539,7 @@ internal partial class Module1 {
     /// window.
     /// </summary>
     internal static unsafe void onSizeCMDIClientWnd(DMDIClientWnd* b, uint nType, int cx, int cy) {
-        sum((CWnd*)b);
+        WndDefault((CWnd*)b);
     }
     internal static unsafe void registerAtExit19() {
         _atexit_m(&qfx);
@@ -575,18 +575,18 @@ internal partial class Module1 {
         return 1;
     }
     internal static unsafe void initDialogCPasswordPrompt(DPasswordPrompt* b) {
-        setDialogTitle((CWnd*)b, phu(398));
-        setStaticText((CStatic*)sul((CWnd*)b, 2014), phu(399));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(411));
-        setButtonText((CButton*)sul((CWnd*)b, 2000), phu(407));
+        setDialogTitle((CWnd*)b, GetMessageText(398));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2014), GetMessageText(399));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(411));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2000), GetMessageText(407));
     }
     /// <summary>
     /// The base dialog initialisation runs first so the controls exist before their captions are
     /// set. Returning 1 lets Windows give focus to the default control.
     /// </summary>
     internal static unsafe int onInitDialogCPasswordPrompt(DPasswordPrompt* b) {
-        suq((CDialog*)b);
+        DialogOnInitDialog((CDialog*)b);
         initDialogCPasswordPrompt(b);
         return 1;
     }
@@ -619,15 +619,15 @@ internal partial class Module1 {
     /// Uses the same title message, 398, as the password prompt.
     /// </summary>
     internal static unsafe void initDialogCPasswordVerify(DPasswordVerify* b) {
-        setDialogTitle((CWnd*)b, phu(398));
-        setStaticText((CStatic*)sul((CWnd*)b, 2003), phu(400));
-        setStaticText((CStatic*)sul((CWnd*)b, 2005), phu(401));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(411));
-        setButtonText((CButton*)sul((CWnd*)b, 2002), phu(407));
+        setDialogTitle((CWnd*)b, GetMessageText(398));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2003), GetMessageText(400));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2005), GetMessageText(401));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(411));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2002), GetMessageText(407));
     }
     internal static unsafe int onInitDialogCPasswordVerify(DPasswordVerify* b) {
-        suq((CDialog*)b);
+        DialogOnInitDialog((CDialog*)b);
         initDialogCPasswordVerify(b);
         return 1;
     }
@@ -657,16 +657,16 @@ internal partial class Module1 {
         return 1;
     }
     internal static unsafe void initDialogCPasswordChange(DPasswordChange* b) {
-        setDialogTitle((CWnd*)b, phu(402));
-        setStaticText((CStatic*)sul((CWnd*)b, 2008), phu(403));
-        setStaticText((CStatic*)sul((CWnd*)b, 2010), phu(404));
-        setStaticText((CStatic*)sul((CWnd*)b, 2012), phu(405));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
-        setButtonText((CButton*)sul((CWnd*)b, 2), phu(411));
-        setButtonText((CButton*)sul((CWnd*)b, 2007), phu(407));
+        setDialogTitle((CWnd*)b, GetMessageText(402));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2008), GetMessageText(403));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2010), GetMessageText(404));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 2012), GetMessageText(405));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2), GetMessageText(411));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 2007), GetMessageText(407));
     }
     internal static unsafe int onInitDialogCPasswordChange(DPasswordChange* b) {
-        suq((CDialog*)b);
+        DialogOnInitDialog((CDialog*)b);
         initDialogCPasswordChange(b);
         return 1;
     }
@@ -799,7 +799,7 @@ internal partial class Module1 {
     /// Shows the frame through the base child-frame activation, passing nCmdShow on unchanged.
     /// </summary>
     internal static unsafe void activateFrameCRestoreFrame(DRestoreFrame* b, int nCmdShow) {
-        swa((CMDIChildWnd*)b, nCmdShow);
+        MdiChildWndActivateFrame((CMDIChildWnd*)b, nCmdShow);
     }
     internal static unsafe void emptyHandlerCRestoreFrame(DRestoreFrame* b) {}
     internal static unsafe void registerAtExit24() {
@@ -828,7 +828,7 @@ internal partial class Module1 {
         return qtn();
     }
     internal static unsafe void activateFrameCRestoreGFFrame(DRestoreGFFrame* b, int nCmdShow) {
-        swa((CMDIChildWnd*)b, nCmdShow);
+        MdiChildWndActivateFrame((CMDIChildWnd*)b, nCmdShow);
     }
     internal static unsafe void emptyHandlerCRestoreGFFrame(DRestoreGFFrame* b) {}
     internal static unsafe void registerAtExit25() {
@@ -838,7 +838,7 @@ internal partial class Module1 {
         // The resource id is cut to its low 16 bits, as a resource ordinal requires. For example,
         // 0x12345 becomes 0x2345. The value 4 passed with it is the menu resource type.
         long lp = (uint)(ushort)nIDResource;
-        return tam(b, LoadMenuW(AfxFindResourceHandle(lp, 4L), lp));
+        return MenuAttach(b, LoadMenuW(AfxFindResourceHandle(lp, 4L), lp));
     }
     internal static unsafe void registerAtExit26() {
         _atexit_m(&qwv);
@@ -907,7 +907,7 @@ internal partial class Module1 {
         _atexit_m(&rfq);
     }
     internal static unsafe int onCreateWnd(CWnd* b, tagCREATESTRUCTA* lpCreateStruct) {
-        return (int)sum(b);
+        return (int)WndDefault(b);
     }
     internal static unsafe HICON__* loadStandardCursor(CWinApp* b, sbyte* lpszCursorName) {
         // A null instance handle loads a system cursor rather than one from the application's
@@ -940,11 +940,11 @@ internal partial class Module1 {
     /// Only OK is captioned; this dialog has no Cancel or Help caption set here.
     /// </summary>
     internal static unsafe void DoDataExchangeCSqlInfo(DSqlInfo* b) {
-        setDialogTitle((CWnd*)b, phu(5824));
-        setStaticText((CStatic*)sul((CWnd*)b, 1244), phu(5825));
-        setStaticText((CStatic*)sul((CWnd*)b, 1231), phu(5826));
-        setStaticText((CStatic*)sul((CWnd*)b, 1233), phu(5827));
-        setButtonText((CButton*)sul((CWnd*)b, 1), phu(410));
+        setDialogTitle((CWnd*)b, GetMessageText(5824));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1244), GetMessageText(5825));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1231), GetMessageText(5826));
+        setStaticText((CStatic*)WndGetDlgItem((CWnd*)b, 1233), GetMessageText(5827));
+        setButtonText((CButton*)WndGetDlgItem((CWnd*)b, 1), GetMessageText(410));
     }
     internal static unsafe void registerAtExit33() {
         _atexit_m(&rjp);

@@ -797,11 +797,11 @@ unsafe internal partial class Module1
 	}
 	internal static void WndOnGetMinMaxInfo(CWnd* b, tagMINMAXINFO* lpMMI)
 	{
-		sum(b);
+		WndDefault(b);
 	}
 	internal static void WndOnSize(CWnd* b, uint nType, int cx, int cy)
 	{
-		sum(b);
+		WndDefault(b);
 	}
 	internal static void WndDoDataExchange(CWnd* b, CDataExchange* pDX)
 	{
@@ -820,19 +820,19 @@ unsafe internal partial class Module1
 	}
 	internal static void AboutServerDlgLoadText(DAboutAdsmServerDlg* b)
 	{
-		phx((CWnd *)b, phu(386));
-		pii((CStatic *)sul((CWnd *)b, 2016), phu(387));
-		pii((CStatic *)sul((CWnd *)b, 2017), phu(388));
-		pii((CStatic *)sul((CWnd *)b, 2019), phu(389));
-		pii((CStatic *)sul((CWnd *)b, 2020), phu(390));
-		pii((CStatic *)sul((CWnd *)b, 2021), phu(391));
-		pii((CStatic *)sul((CWnd *)b, 2022), phu(392));
-		pii((CStatic *)sul((CWnd *)b, 2023), phu(393));
-		pii((CStatic *)sul((CWnd *)b, 2024), phu(394));
-		pii((CStatic *)sul((CWnd *)b, 2025), phu(395));
-		pii((CStatic *)sul((CWnd *)b, 2026), phu(396));
-		pii((CStatic *)sul((CWnd *)b, 2027), phu(397));
-		pim((CButton *)sul((CWnd *)b, 2015), phu(410));
+		setDialogTitle((CWnd *)b, GetMessageText(386));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2016), GetMessageText(387));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2017), GetMessageText(388));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2019), GetMessageText(389));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2020), GetMessageText(390));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2021), GetMessageText(391));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2022), GetMessageText(392));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2023), GetMessageText(393));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2024), GetMessageText(394));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2025), GetMessageText(395));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2026), GetMessageText(396));
+		setStaticText((CStatic *)WndGetDlgItem((CWnd *)b, 2027), GetMessageText(397));
+		setButtonText((CButton *)WndGetDlgItem((CWnd *)b, 2015), GetMessageText(410));
 	}
 	internal static void AboutServerDlgClose(DAboutAdsmServerDlg* b)
 	{
@@ -867,7 +867,7 @@ unsafe internal partial class Module1
 	}
 	internal static int FontCreateIndirect(CFont* b, tagLOGFONTA* lpLogFont)
 	{
-		return svi((CGdiObject *)b, (void *)CreateFontIndirectA(lpLogFont));
+		return GdiObjectAttach((CGdiObject *)b, (void *)CreateFontIndirectA(lpLogFont));
 	}
 	/// <summary>
 	/// The resource ID is passed as an integer resource, with only its low 16 bits used. The type
@@ -876,19 +876,19 @@ unsafe internal partial class Module1
 	internal static int BitmapLoad(CBitmap* b, uint nIDResource)
 	{
 		long num = (ushort)nIDResource;
-		return svi((CGdiObject *)b, (void *)LoadBitmapW(AfxFindResourceHandle((sbyte *)num, (sbyte *)2), (char *)num));
+		return GdiObjectAttach((CGdiObject *)b, (void *)LoadBitmapW(AfxFindResourceHandle((sbyte *)num, (sbyte *)2), (char *)num));
 	}
 	internal static CWnd* GetDesktopWnd()
 	{
-		return sux(GetDesktopWindow());
+		return WndFromHandle(GetDesktopWindow());
 	}
 	internal static void WndMouseDefault(CWnd* b, uint nFlags, CPoint point)
 	{
-		sum(b);
+		WndDefault(b);
 	}
 	internal static void WndOnTimer(CWnd* b, ulong nIDEvent)
 	{
-		sum(b);
+		WndDefault(b);
 	}
 	internal static AFX_MSGMAP* AboutDlgGetMessageMap(DAboutDlg* b)
 	{
@@ -912,7 +912,7 @@ unsafe internal partial class Module1
 	}
 	internal static int TreeSetItemImage(CTreeCtrl* b, _TREEITEM* hItem, int nImage, int nSelectedImage)
 	{
-		return sax(b, hItem, 34u, null, nImage, nSelectedImage, 0u, 0u, 0L);
+		return TreeCtrlSetItem(b, hItem, 34u, null, nImage, nSelectedImage, 0u, 0u, 0L);
 	}
 	internal static amb.LinkListElem_s* ServerListElemInit(amb.LinkListElem_s* b)
 	{
@@ -961,7 +961,7 @@ unsafe internal partial class Module1
 	/// </summary>
 	internal static void BackupFrameActivate(DBackupFrame* b, int nCmdShow)
 	{
-		swa((CMDIChildWnd *)b, 3);
+		MdiChildWndActivateFrame((CMDIChildWnd *)b, 3);
 	}
 	internal static void BackupFrameDestroy(DBackupFrame* b)
 	{
@@ -997,7 +997,7 @@ unsafe internal partial class Module1
 	}
 	internal static void BackupGFFrameActivate(DBackupGFFrame* b, int nCmdShow)
 	{
-		swa((CMDIChildWnd *)b, 3);
+		MdiChildWndActivateFrame((CMDIChildWnd *)b, 3);
 	}
 	internal static void BackupGFFrameDestroy(DBackupGFFrame* b)
 	{
@@ -1008,7 +1008,7 @@ unsafe internal partial class Module1
 	}
 	internal static void WndMouseDefault2(CWnd* b, uint nFlags, CPoint point)
 	{
-		sum(b);
+		WndDefault(b);
 	}
 	internal static void RegisterExitHandler8()
 	{
@@ -1016,7 +1016,7 @@ unsafe internal partial class Module1
 	}
 	internal static int FontCreate(CFont* b, int nHeight, int nWidth, int nEscapement, int nOrientation, int nWeight, byte bItalic, byte bUnderline, byte cStrikeOut, byte nCharSet, byte nOutPrecision, byte nClipPrecision, byte nQuality, byte nPitchAndFamily, sbyte* lpszFacename)
 	{
-		return svi((CGdiObject *)b, (void *)CreateFontA(nHeight, nWidth, nEscapement, nOrientation, nWeight, bItalic, bUnderline, cStrikeOut, nCharSet, nOutPrecision, nClipPrecision, nQuality, nPitchAndFamily, lpszFacename));
+		return GdiObjectAttach((CGdiObject *)b, (void *)CreateFontA(nHeight, nWidth, nEscapement, nOrientation, nWeight, bItalic, bUnderline, cStrikeOut, nCharSet, nOutPrecision, nClipPrecision, nQuality, nPitchAndFamily, lpszFacename));
 	}
 	internal static int FormViewGetAccChild(CFormView* b, tagVARIANT varChild, IDispatch** ppdispChild)
 	{

@@ -36,14 +36,14 @@ namespace d {
         }
         
         internal static unsafe void DSqlLoginLocalizeText(DSqlLogin* b) {
-            Module1.phx(((CWnd*)(b)), Module1.phu(5740));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1173))), Module1.phu(5738));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1175))), Module1.phu(5742));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1176))), Module1.phu(5743));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1177))), Module1.phu(5744));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1179))), Module1.phu(5745));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1))), Module1.phu(410));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 2))), Module1.phu(411));
+            Module1.setDialogTitle(((CWnd*)(b)), Module1.GetMessageText(5740));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1173))), Module1.GetMessageText(5738));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1175))), Module1.GetMessageText(5742));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1176))), Module1.GetMessageText(5743));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1177))), Module1.GetMessageText(5744));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1179))), Module1.GetMessageText(5745));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1))), Module1.GetMessageText(410));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 2))), Module1.GetMessageText(411));
         }
         
         internal static unsafe ATL.CTime* CTimeSetNow(ATL.CTime* b) {
@@ -72,25 +72,25 @@ namespace d {
         internal static unsafe void DSqlPitDlgLocalizeText(DSqlPitDlg* b) {
             // Each control is found by its ID and given new text. One text number can serve
             // several controls; for example, 5818 goes to 1052, 1060 and 1068.
-            Module1.phx(((CWnd*)(b)), Module1.phu(5813));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1089))), Module1.phu(5814));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1086))), Module1.phu(5815));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1052))), Module1.phu(5818));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1053))), Module1.phu(5819));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1087))), Module1.phu(5816));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1059))), Module1.phu(5820));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1056))), Module1.phu(5821));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1060))), Module1.phu(5818));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1061))), Module1.phu(5819));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1088))), Module1.phu(5817));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1067))), Module1.phu(5820));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1064))), Module1.phu(5821));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1068))), Module1.phu(5818));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1069))), Module1.phu(5819));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1))), Module1.phu(410));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 2))), Module1.phu(411));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1072))), Module1.phu(409));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1073))), Module1.phu(407));
+            Module1.setDialogTitle(((CWnd*)(b)), Module1.GetMessageText(5813));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1089))), Module1.GetMessageText(5814));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1086))), Module1.GetMessageText(5815));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1052))), Module1.GetMessageText(5818));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1053))), Module1.GetMessageText(5819));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1087))), Module1.GetMessageText(5816));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1059))), Module1.GetMessageText(5820));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1056))), Module1.GetMessageText(5821));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1060))), Module1.GetMessageText(5818));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1061))), Module1.GetMessageText(5819));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1088))), Module1.GetMessageText(5817));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1067))), Module1.GetMessageText(5820));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1064))), Module1.GetMessageText(5821));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1068))), Module1.GetMessageText(5818));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1069))), Module1.GetMessageText(5819));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1))), Module1.GetMessageText(410));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 2))), Module1.GetMessageText(411));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1072))), Module1.GetMessageText(409));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1073))), Module1.GetMessageText(407));
         }
         
         internal static unsafe void RegisterStaticCleanup04() {
@@ -137,11 +137,11 @@ namespace d {
         }
         
         internal static unsafe void DStandbyLocalizeText(DStandby* b) {
-            Module1.phx(((CWnd*)(b)), Module1.phu(5822));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1225))), Module1.phu(5823));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1))), Module1.phu(410));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 2))), Module1.phu(411));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1229))), Module1.phu(407));
+            Module1.setDialogTitle(((CWnd*)(b)), Module1.GetMessageText(5822));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1225))), Module1.GetMessageText(5823));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1))), Module1.GetMessageText(410));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 2))), Module1.GetMessageText(411));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1229))), Module1.GetMessageText(407));
         }
         
         internal static unsafe void RegisterStaticCleanup07() {
@@ -149,7 +149,7 @@ namespace d {
         }
         
         internal static unsafe void CWndDefaultOnWindowPos(CWnd* b, tagWINDOWPOS* lpwndpos) {
-            Module1.sum(b);
+            Module1.WndDefault(b);
         }
         
         internal static unsafe CObject* DTabFormViewCreateObject() {
@@ -188,7 +188,7 @@ namespace d {
         }
         
         internal static unsafe void DTabFormViewOnActivateView(DTabFormView* b, int bActivate, CView* pActivateView, CView* pDeactiveView) {
-            Module1.tbm(((CFormView*)(b)), bActivate, pActivateView, pDeactiveView);
+            Module1.FormViewOnActivateView(((CFormView*)(b)), bActivate, pActivateView, pDeactiveView);
         }
         
         internal static unsafe void DTabFormViewHandler1(DTabFormView* b) {
@@ -198,7 +198,7 @@ namespace d {
         }
         
         internal static unsafe void DTabFormViewRefresh(DTabFormView* b) {
-            Module1.sva(((CWnd*)(b)), 0);
+            Module1.WndShowWindow(((CWnd*)(b)), 0);
         }
         
         internal static unsafe void DTabFormViewHandler3(DTabFormView* b) {
@@ -228,11 +228,11 @@ namespace d {
         internal static unsafe int TreeSetItemText(CTreeCtrl* b, _TREEITEM* hItem, sbyte* lpszItem) {
             // This shares one call with TreeSetItemState; only the mask differs. The text call
             // passes zero state and mask, and the state call passes null text.
-            return Module1.sax(b, hItem, 1u, lpszItem, 0, 0, 0u, 0u, 0L);
+            return Module1.TreeCtrlSetItem(b, hItem, 1u, lpszItem, 0, 0, 0u, 0u, 0L);
         }
         
         internal static unsafe int TreeSetItemState(CTreeCtrl* b, _TREEITEM* hItem, uint nState, uint nStateMask) {
-            return Module1.sax(b, hItem, 8u, null, 0, 0, nState, nStateMask, 0L);
+            return Module1.TreeCtrlSetItem(b, hItem, 8u, null, 0, 0, nState, nStateMask, 0L);
         }
         
         internal static unsafe void CTreeViewDestroy(CTreeView* b) {
@@ -262,16 +262,16 @@ namespace d {
         }
         
         internal static unsafe void CWndDefaultOnSysCommand(CWnd* b, uint nID, long lParam) {
-            Module1.sum(b);
+            Module1.WndDefault(b);
         }
         
         internal static unsafe void CStatusLocalizeText(CStatus* b) {
-            Module1.phx(((CWnd*)(b)), Module1.phu(5838));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1189))), Module1.phu(5837));
-            Module1.pii(((CStatic*)(Module1.sul(((CWnd*)(b)), 1190))), Module1.phu(5839));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1192))), Module1.phu(410));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1193))), Module1.phu(424));
-            Module1.pim(((CButton*)(Module1.sul(((CWnd*)(b)), 1188))), Module1.phu(407));
+            Module1.setDialogTitle(((CWnd*)(b)), Module1.GetMessageText(5838));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1189))), Module1.GetMessageText(5837));
+            Module1.setStaticText(((CStatic*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1190))), Module1.GetMessageText(5839));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1192))), Module1.GetMessageText(410));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1193))), Module1.GetMessageText(424));
+            Module1.setButtonText(((CButton*)(Module1.WndGetDlgItem(((CWnd*)(b)), 1188))), Module1.GetMessageText(407));
         }
         
         internal static unsafe AFX_MSGMAP* CStatusGetMessageMap(CStatus* b) {
@@ -297,11 +297,11 @@ namespace d {
         }
         
         internal static unsafe void CWndDefaultOnPosition(CWnd* b, int x, int y) {
-            Module1.sum(b);
+            Module1.WndDefault(b);
         }
         
         internal static unsafe void CWndDefaultOnKey(CWnd* b, uint nChar, uint nRepCnt, uint nFlags) {
-            Module1.sum(b);
+            Module1.WndDefault(b);
         }
         
         internal static unsafe int ToolBarLoad(CToolBar* b, uint nIDResource) {
