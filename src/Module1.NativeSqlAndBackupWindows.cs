@@ -522,7 +522,7 @@ unsafe internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static tf* ServerHandleInit(tf* b)
+	internal static ServerHandle* ServerHandleInit(ServerHandle* b)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long* )b = (long)intPtr.ToPointer();
@@ -530,7 +530,7 @@ unsafe internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void ServerHandleFree(tf* b)
+	internal static void ServerHandleFree(ServerHandle* b)
 	{
 		// After freeing, the slot is zeroed. A later Get or Set on it would then convert a zero
 		// IntPtr to a GCHandle, which throws.
@@ -541,7 +541,7 @@ unsafe internal partial class Module1
 	}
 	[SecurityCritical]
 	[DebuggerStepThrough]
-	internal static tf* ServerHandleSet(tf* b, Server t)
+	internal static ServerHandle* ServerHandleSet(ServerHandle* b, Server t)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		GCHandle handle = (GCHandle)value;
@@ -549,13 +549,13 @@ unsafe internal partial class Module1
 		return b;
 	}
 	[SecuritySafeCritical]
-	internal static Server ServerHandleGet(tf* b)
+	internal static Server ServerHandleGet(ServerHandle* b)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		return (Server)((GCHandle)value).Target;
 	}
 	[SecuritySafeCritical]
-	internal static Server ServerHandleDeref(tf* b)
+	internal static Server ServerHandleDeref(ServerHandle* b)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		return (Server)((GCHandle)value).Target;
@@ -565,7 +565,7 @@ unsafe internal partial class Module1
 	/// </summary>
 	[DebuggerStepThrough]
 	[SecuritySafeCritical]
-	internal static tg* SmoAppHandleInit(tg* b)
+	internal static SmoAppHandle* SmoAppHandleInit(SmoAppHandle* b)
 	{
 		IntPtr intPtr = (IntPtr)GCHandle.Alloc(null);
 		*(long* )b = (long)intPtr.ToPointer();
@@ -573,7 +573,7 @@ unsafe internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static void SmoAppHandleFree(tg* b)
+	internal static void SmoAppHandleFree(SmoAppHandle* b)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		GCHandle handle = (GCHandle)value;
@@ -582,7 +582,7 @@ unsafe internal partial class Module1
 	}
 	[DebuggerStepThrough]
 	[SecurityCritical]
-	internal static tg* SmoAppHandleSet(tg* b, SmoApplication t)
+	internal static SmoAppHandle* SmoAppHandleSet(SmoAppHandle* b, SmoApplication t)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		GCHandle handle = (GCHandle)value;
@@ -590,22 +590,22 @@ unsafe internal partial class Module1
 		return b;
 	}
 	[SecuritySafeCritical]
-	internal static SmoApplication SmoAppHandleGet(tg* b)
+	internal static SmoApplication SmoAppHandleGet(SmoAppHandle* b)
 	{
 		IntPtr value = new IntPtr(*(long* )b);
 		return (SmoApplication)((GCHandle)value).Target;
 	}
-	internal static lc.LinkListElem_s* DatabaseListElemInit(lc.LinkListElem_s* b)
+	internal static SqlDatabaseList.LinkListElem_s* DatabaseListElemInit(SqlDatabaseList.LinkListElem_s* b)
 	{
 		ngo((SqlDatabaseElem *)b);
 		return b;
 	}
-	internal static lg.LinkListElem_s* FileListElemInit(lg.LinkListElem_s* b)
+	internal static SqlFileList.LinkListElem_s* FileListElemInit(SqlFileList.LinkListElem_s* b)
 	{
 		ngq((SqlFileElem *)b);
 		return b;
 	}
-	internal static lf.LinkListElem_s* GroupListElemInit(lf.LinkListElem_s* b)
+	internal static SqlGroupList.LinkListElem_s* GroupListElemInit(SqlGroupList.LinkListElem_s* b)
 	{
 		ngp((SqlGroupElem *)b);
 		return b;
@@ -624,12 +624,12 @@ unsafe internal partial class Module1
 		}
 		return (void *)b;
 	}
-	internal static ti.LinkListElem_s* TsmGroupListElemInit(ti.LinkListElem_s* b)
+	internal static TsmGroupList.LinkListElem_s* TsmGroupListElemInit(TsmGroupList.LinkListElem_s* b)
 	{
 		ngu((TsmGroupElem *)b);
 		return b;
 	}
-	internal static te.LinkListElem_s* TsmFileListElemInit(te.LinkListElem_s* b)
+	internal static TsmFileList.LinkListElem_s* TsmFileListElemInit(TsmFileList.LinkListElem_s* b)
 	{
 		ngv((TsmFileElem *)b);
 		return b;
@@ -638,7 +638,7 @@ unsafe internal partial class Module1
 	{
 		gDBaseEriObjP = dBaseEriObjP;
 	}
-	internal static vv.LinkListElem_s* TsmDatabaseListElemInit(vv.LinkListElem_s* b)
+	internal static TsmDatabaseList.LinkListElem_s* TsmDatabaseListElemInit(TsmDatabaseList.LinkListElem_s* b)
 	{
 		ngt((TsmDatabaseElem *)b);
 		return b;
@@ -671,20 +671,20 @@ unsafe internal partial class Module1
 	/// The buffer pointer is stored in the first word. CharBufferRelease hands ownership to the
 	/// caller and zeroes that word.
 	/// </summary>
-	internal static msclr.interop.details.ya* CharBufferInit(msclr.interop.details.ya* b, ulong _size)
+	internal static msclr.interop.details.CharBuffer* CharBufferInit(msclr.interop.details.CharBuffer* b, ulong _size)
 	{
 		*(long* )b = (long)srz(_size);
 		return b;
 	}
-	internal static void CharBufferFree(msclr.interop.details.ya* b)
+	internal static void CharBufferFree(msclr.interop.details.CharBuffer* b)
 	{
 		sql((sbyte*)(*(long* )b));
 	}
-	internal static sbyte* CharBufferGet(msclr.interop.details.ya* b)
+	internal static sbyte* CharBufferGet(msclr.interop.details.CharBuffer* b)
 	{
 		return (sbyte*)(*(long* )b);
 	}
-	internal static sbyte* CharBufferRelease(msclr.interop.details.ya* b)
+	internal static sbyte* CharBufferRelease(msclr.interop.details.CharBuffer* b)
 	{
 		sbyte* num = (sbyte*)(*(long* )b);
 		*(long* )b = 0L;
@@ -914,7 +914,7 @@ unsafe internal partial class Module1
 	{
 		return TreeCtrlSetItem(b, hItem, 34u, null, nImage, nSelectedImage, 0u, 0u, 0L);
 	}
-	internal static amb.LinkListElem_s* ServerListElemInit(amb.LinkListElem_s* b)
+	internal static SqlServerList.LinkListElem_s* ServerListElemInit(SqlServerList.LinkListElem_s* b)
 	{
 		ngl((SqlServerElem *)b);
 		return b;

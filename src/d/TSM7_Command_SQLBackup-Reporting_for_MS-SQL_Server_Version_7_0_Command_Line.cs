@@ -311,7 +311,7 @@ namespace d {
         }
         
         [SecuritySafeCritical()]
-        internal static unsafe Microsoft.VisualC.MFC.CWinFormsEventsHelper GetEventsHelper(ach* b) {
+        internal static unsafe Microsoft.VisualC.MFC.CWinFormsEventsHelper GetEventsHelper(EventsHelperHandle* b) {
             // The first 8 bytes of b hold a GCHandle as an integer. It must have been set and not
             // yet freed, and its target must be a CWinFormsEventsHelper, or the casts throw.
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
@@ -320,7 +320,7 @@ namespace d {
         }
         
         [SecuritySafeCritical()]
-        internal static unsafe Microsoft.VisualC.MFC.CWinFormsEventsHelper GetEventsHelperConst(ach* b) {
+        internal static unsafe Microsoft.VisualC.MFC.CWinFormsEventsHelper GetEventsHelperConst(EventsHelperHandle* b) {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
             return ((Microsoft.VisualC.MFC.CWinFormsEventsHelper)(handle.Target));
@@ -328,7 +328,7 @@ namespace d {
         
         [SecuritySafeCritical()]
         [DebuggerStepThrough()]
-        internal static unsafe akj* DelegateHandleInit(akj* b) {
+        internal static unsafe DelegateHandle* DelegateHandleInit(DelegateHandle* b) {
             // The handle is allocated with a null target and its integer value is stored in b.
             // Each Init must be matched by exactly one Free, or the handle is never released.
             IntPtr ptr = ((IntPtr)(GCHandle.Alloc(null)));
@@ -338,7 +338,7 @@ namespace d {
         
         [DebuggerStepThrough()]
         [SecurityCritical()]
-        internal static unsafe void DelegateHandleFree(akj* b) {
+        internal static unsafe void DelegateHandleFree(DelegateHandle* b) {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
             // After Free the slot is zeroed, so Get, Set or a second Free on this object cannot
@@ -349,7 +349,7 @@ namespace d {
         
         [DebuggerStepThrough()]
         [SecurityCritical()]
-        internal static unsafe akj* DelegateHandleSet(akj* b, DMainFrame.delegate_proxy_type t) {
+        internal static unsafe DelegateHandle* DelegateHandleSet(DelegateHandle* b, DMainFrame.delegate_proxy_type t) {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
             // This replaces the target in place, so no new handle is allocated and the stored
@@ -359,14 +359,14 @@ namespace d {
         }
         
         [SecuritySafeCritical()]
-        internal static unsafe DMainFrame.delegate_proxy_type DelegateHandleGet(akj* b) {
+        internal static unsafe DMainFrame.delegate_proxy_type DelegateHandleGet(DelegateHandle* b) {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
             return ((DMainFrame.delegate_proxy_type)(handle.Target));
         }
         
         [SecuritySafeCritical()]
-        internal static unsafe DMainFrame.delegate_proxy_type DelegateHandleGetConst(akj* b) {
+        internal static unsafe DMainFrame.delegate_proxy_type DelegateHandleGetConst(DelegateHandle* b) {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
             return ((DMainFrame.delegate_proxy_type)(handle.Target));
@@ -583,7 +583,7 @@ namespace d {
         {
             // The message is stored before soq runs, so a throw from soq is reported with this
             // text by a catch that reads the handle afterwards.
-            StringHandleSet(((dkj*)(b)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+            StringHandleSet(((StringHandle*)(b)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
             global::d.Module1.soq();
         }
         
@@ -593,7 +593,7 @@ namespace d {
         {
             // The message is stored first, so a failure while registering the handler reports this
             // text.
-            StringHandleSet(((dkj*)(b)), "The C++ module failed to load during registration for the unload events.\n");
+            StringHandleSet(((StringHandle*)(b)), "The C++ module failed to load during registration for the unload events.\n");
             global::d.Module1.RegisterModuleUninitializer(new global::System.EventHandler(global::d.Module1.DomainUnload));
         }
         
@@ -673,14 +673,14 @@ namespace d {
         [SecurityCritical()]
         internal static unsafe global::d.LanguageSupport* LanguageSupportInit(global::d.LanguageSupport* b)
         {
-            StringHandleInit(((dkj*)(b)));
+            StringHandleInit(((StringHandle*)(b)));
             return b;
         }
         
         [SecurityCritical()]
         internal static unsafe void LanguageSupportDestroy(global::d.LanguageSupport* b)
         {
-            StringHandleFree(((dkj*)(b)));
+            StringHandleFree(((StringHandle*)(b)));
         }
         
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -697,7 +697,7 @@ namespace d {
             {
                 // The general message is stored before any work, so a failure that no later step
                 // replaces with its own text is still reported with this one.
-                StringHandleSet(((dkj*)(b)), "The C++ module failed to load.\n");
+                StringHandleSet(((StringHandle*)(b)), "The C++ module failed to load.\n");
                 RuntimeHelpers.PrepareConstrainedRegions();
                 try
                 {
@@ -717,7 +717,7 @@ namespace d {
                 }
                 // The message is read back from the handle when the exception is built, so it is
                 // the text of whichever step last stored one before failing.
-                throw new global::d.ModuleLoadException(StringHandleGet(((dkj*)(b))), ex);
+                throw new global::d.ModuleLoadException(StringHandleGet(((StringHandle*)(b))), ex);
             }
             catch
             {
@@ -725,13 +725,13 @@ namespace d {
                 {
                     CleanupOnFailure(b, null);
                 }
-                throw new global::d.ModuleLoadException(StringHandleGet(((dkj*)(b))), null);
+                throw new global::d.ModuleLoadException(StringHandleGet(((StringHandle*)(b))), null);
             }
         }
         
         [DebuggerStepThrough()]
         [SecuritySafeCritical()]
-        internal static unsafe dkj* StringHandleInit(dkj* b)
+        internal static unsafe StringHandle* StringHandleInit(StringHandle* b)
         {
             // This works the same way as DelegateHandleInit. The handle starts empty, and
             // StringHandleGet returns null until StringHandleSet runs.
@@ -742,7 +742,7 @@ namespace d {
         
         [DebuggerStepThrough()]
         [SecurityCritical()]
-        internal static unsafe void StringHandleFree(dkj* b)
+        internal static unsafe void StringHandleFree(StringHandle* b)
         {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
@@ -754,7 +754,7 @@ namespace d {
         
         [DebuggerStepThrough()]
         [SecurityCritical()]
-        internal static unsafe dkj* StringHandleSet(dkj* b, string t)
+        internal static unsafe StringHandle* StringHandleSet(StringHandle* b, string t)
         {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
@@ -763,7 +763,7 @@ namespace d {
         }
         
         [SecuritySafeCritical()]
-        internal static unsafe string StringHandleGet(dkj* b)
+        internal static unsafe string StringHandleGet(StringHandle* b)
         {
             IntPtr ptr = new global::System.IntPtr(*((long*)(b)));
             GCHandle handle = ((GCHandle)(ptr));
