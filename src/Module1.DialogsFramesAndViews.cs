@@ -21,7 +21,7 @@ internal partial class Module1 {
             // If the allocation returns null, the constructor is skipped, null is returned, and
             // the flag is still set. The finally block therefore frees nothing.
             if (memory != null) {
-                view = ovi(memory);
+                view = constructDBackupTabView(memory);
             }
             constructed = true;
         } finally {
@@ -57,7 +57,7 @@ internal partial class Module1 {
         DConfigGen* page = null;
         try {
             if (memory != null) {
-                page = oyx(memory);
+                page = constructDConfigGen(memory);
             }
             constructed = true;
         } finally {
@@ -99,7 +99,7 @@ internal partial class Module1 {
         DConfigPerf* page = null;
         try {
             if (memory != null) {
-                page = ozk(memory);
+                page = constructDConfigPerf(memory);
             }
             constructed = true;
         } finally {
@@ -131,7 +131,7 @@ internal partial class Module1 {
         DConfigLog* page = null;
         try {
             if (memory != null) {
-                page = ozx(memory);
+                page = constructDConfigLog(memory);
             }
             constructed = true;
         } finally {
@@ -164,7 +164,7 @@ internal partial class Module1 {
     /// the block.
     /// </summary>
     internal static unsafe void* destroyAgtPreferences(agtPreferences* b, uint deallocateFlags) {
-        sxp(b);
+        destructAgtPreferences(b);
         if ((deallocateFlags & 1u) != 0u)
         {
             delete((void*)b);
@@ -177,7 +177,7 @@ internal partial class Module1 {
         DConfigReg* page = null;
         try {
             if (memory != null) {
-                page = pao(memory);
+                page = constructDConfigReg(memory);
             }
             constructed = true;
         } finally {
@@ -199,7 +199,7 @@ internal partial class Module1 {
         DConfigVSS* page = null;
         try {
             if (memory != null) {
-                page = pbf(memory);
+                page = constructDConfigVSS(memory);
             }
             constructed = true;
         } finally {
@@ -263,7 +263,7 @@ internal partial class Module1 {
         DFciDialog* dialog = null;
         try {
             if (memory != null) {
-                dialog = pgc(memory);
+                dialog = constructDFciDialog(memory);
             }
             constructed = true;
         } finally {
@@ -356,7 +356,7 @@ internal partial class Module1 {
         DInactivateFrame* frame = null;
         try {
             if (memory != null) {
-                frame = pno(memory);
+                frame = constructDInactivateFrame(memory);
             }
             constructed = true;
         } finally {
@@ -388,7 +388,7 @@ internal partial class Module1 {
         DInactivateTabView* view = null;
         try {
             if (memory != null) {
-                view = pra(memory);
+                view = constructDInactivateTabView(memory);
             }
             constructed = true;
         } finally {
@@ -552,7 +552,7 @@ internal partial class Module1 {
             if (memory != null) {
                 // Built with no parent window. The overload at 641 is the one to use when the
                 // dialog needs an owner.
-                dialog = qgc(memory, null);
+                dialog = constructDPasswordPrompt(memory, null);
             }
             constructed = true;
         } finally {
@@ -596,7 +596,7 @@ internal partial class Module1 {
         DPasswordVerify* dialog = null;
         try {
             if (memory != null) {
-                dialog = qgs(memory, null);
+                dialog = constructDPasswordVerify(memory, null);
             }
             constructed = true;
         } finally {
@@ -637,7 +637,7 @@ internal partial class Module1 {
         DPasswordChange* dialog = null;
         try {
             if (memory != null) {
-                dialog = qhi(memory, null);
+                dialog = constructDPasswordChange(memory, null);
             }
             constructed = true;
         } finally {
@@ -711,7 +711,7 @@ internal partial class Module1 {
         DProgressDialog* dialog = null;
         try {
             if (memory != null) {
-                dialog = qjk(memory, null);
+                dialog = constructDProgressDialog(memory, null);
             }
             constructed = true;
         } finally {
@@ -734,7 +734,7 @@ internal partial class Module1 {
         DProgressDialog* dialog = null;
         try {
             if (memory != null) {
-                dialog = qjk(memory, pParent);
+                dialog = constructDProgressDialog(memory, pParent);
             }
             constructed = true;
         } finally {
@@ -779,7 +779,7 @@ internal partial class Module1 {
         DRestoreFrame* frame = null;
         try {
             if (memory != null) {
-                frame = qrh(memory);
+                frame = constructDRestoreFrame(memory);
             }
             constructed = true;
         } finally {
@@ -811,7 +811,7 @@ internal partial class Module1 {
         DRestoreGFFrame* frame = null;
         try {
             if (memory != null) {
-                frame = qtj(memory);
+                frame = constructDRestoreGFFrame(memory);
             }
             constructed = true;
         } finally {
@@ -849,7 +849,7 @@ internal partial class Module1 {
         DRestoreGFTabView* view = null;
         try {
             if (memory != null) {
-                view = qxa(memory);
+                view = constructDRestoreGFTabView(memory);
             }
             constructed = true;
         } finally {
@@ -882,7 +882,7 @@ internal partial class Module1 {
         DRestoreTabView* view = null;
         try {
             if (memory != null) {
-                view = rcg(memory);
+                view = constructDRestoreTabView(memory);
             }
             constructed = true;
         } finally {

@@ -42,22 +42,22 @@ unsafe internal partial class Module1
 	}
 	internal static void RuntimeErrorDestroy(std.runtime_error* b)
 	{
-		sqs((std.exception*)b);
+		ExceptionDestroy((std.exception*)b);
 	}
 	internal static std.locale* LocaleCopy(std.locale* b, std.locale* _Right)
 	{
 		long vA = *(long* )_Right;
 		*(long* )b = vA;
-		sqi(vA);
+		LocimpIncref(vA);
 		return b;
 	}
 	internal static void SystemErrorDestroy(std.system_error* b)
 	{
-		sqs((std.exception*)b);
+		ExceptionDestroy((std.exception*)b);
 	}
 	internal static void FailureDestroy(std.ios_base.failure* b)
 	{
-		sqs((std.exception*)b);
+		ExceptionDestroy((std.exception*)b);
 	}
 	internal static int TrTabHasName(trTab* b, byte* cname)
 	{
@@ -209,7 +209,7 @@ unsafe internal partial class Module1
 	}
 	internal static void DBaseApiStatusDestroy(DBaseApiStatus* b)
 	{
-		srk((DIfcTimeUtil*)b);
+		DIfcTimeUtilDestroy((DIfcTimeUtil*)b);
 	}
 	internal static GuiData* GuiDataInit(GuiData* b)
 	{
@@ -260,7 +260,7 @@ unsafe internal partial class Module1
 	/// </summary>
 	internal static void* BackupStripeDelete(CBackupStripe* b, uint c)
 	{
-		njc(b);
+		BackupStripeDestroy(b);
 		if ((c & 1u) != 0u)
 		{
 			delete((void *)b);
@@ -269,7 +269,7 @@ unsafe internal partial class Module1
 	}
 	internal static void* BackupMetaDataDelete(CBackupMetaData* b, uint c)
 	{
-		ngy(b);
+		BackupMetaDataDestroy(b);
 		if ((c & 1u) != 0u)
 		{
 			delete((void *)b);
@@ -278,11 +278,11 @@ unsafe internal partial class Module1
 	}
 	internal static void DDsmApiStatusDestroy(DDsmApiStatus* b)
 	{
-		srk((DIfcTimeUtil*)b);
+		DIfcTimeUtilDestroy((DIfcTimeUtil*)b);
 	}
 	internal static void* RestoreStripeDelete(CRestoreStripe* b, uint c)
 	{
-		nln(b);
+		RestoreStripeDestroy(b);
 		if ((c & 1u) != 0u)
 		{
 			delete((void *)b);
@@ -597,17 +597,17 @@ unsafe internal partial class Module1
 	}
 	internal static SqlDatabaseList.LinkListElem_s* DatabaseListElemInit(SqlDatabaseList.LinkListElem_s* b)
 	{
-		ngo((SqlDatabaseElem *)b);
+		SqlDatabaseElemInit((SqlDatabaseElem *)b);
 		return b;
 	}
 	internal static SqlFileList.LinkListElem_s* FileListElemInit(SqlFileList.LinkListElem_s* b)
 	{
-		ngq((SqlFileElem *)b);
+		SqlFileElemInit((SqlFileElem *)b);
 		return b;
 	}
 	internal static SqlGroupList.LinkListElem_s* GroupListElemInit(SqlGroupList.LinkListElem_s* b)
 	{
-		ngp((SqlGroupElem *)b);
+		SqlGroupElemInit((SqlGroupElem *)b);
 		return b;
 	}
 	internal static SqlVolume* SqlVolumeCopy(SqlVolume* b, SqlVolume* rhs)
@@ -617,7 +617,7 @@ unsafe internal partial class Module1
 	}
 	internal static void* InactivateBackupsEriDelete(CInactivateBackupsEri* b, uint c)
 	{
-		njr(b);
+		InactivateBackupsEriDestroy(b);
 		if ((c & 1u) != 0u)
 		{
 			delete((void *)b);
@@ -626,12 +626,12 @@ unsafe internal partial class Module1
 	}
 	internal static TsmGroupList.LinkListElem_s* TsmGroupListElemInit(TsmGroupList.LinkListElem_s* b)
 	{
-		ngu((TsmGroupElem *)b);
+		TsmGroupElemInit((TsmGroupElem *)b);
 		return b;
 	}
 	internal static TsmFileList.LinkListElem_s* TsmFileListElemInit(TsmFileList.LinkListElem_s* b)
 	{
-		ngv((TsmFileElem *)b);
+		TsmFileElemInit((TsmFileElem *)b);
 		return b;
 	}
 	internal static void eriSetGlobalPointer(DBaseEri* dBaseEriObjP)
@@ -640,7 +640,7 @@ unsafe internal partial class Module1
 	}
 	internal static TsmDatabaseList.LinkListElem_s* TsmDatabaseListElemInit(TsmDatabaseList.LinkListElem_s* b)
 	{
-		ngt((TsmDatabaseElem *)b);
+		TsmDatabaseElemInit((TsmDatabaseElem *)b);
 		return b;
 	}
 	internal static int DbInfoEriStatusA(DSqlQuerySqlDbInfoEri* b)
@@ -916,7 +916,7 @@ unsafe internal partial class Module1
 	}
 	internal static SqlServerList.LinkListElem_s* ServerListElemInit(SqlServerList.LinkListElem_s* b)
 	{
-		ngl((SqlServerElem *)b);
+		SqlServerElemInit((SqlServerElem *)b);
 		return b;
 	}
 	internal static void RegisterExitHandler5()
@@ -934,7 +934,7 @@ unsafe internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				return (CObject* )oji(ptr);
+				return (CObject* )BackupFrameInit(ptr);
 			}
 			return null;
 		}
@@ -977,7 +977,7 @@ unsafe internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				return (CObject* )oll(ptr);
+				return (CObject* )BackupGFFrameInit(ptr);
 			}
 			return null;
 		}
@@ -1046,7 +1046,7 @@ unsafe internal partial class Module1
 		{
 			if (ptr != null)
 			{
-				return (CObject* )opx(ptr);
+				return (CObject* )BackupGFTabViewInit(ptr);
 			}
 			return null;
 		}

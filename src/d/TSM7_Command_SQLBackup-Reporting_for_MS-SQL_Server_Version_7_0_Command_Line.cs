@@ -14,7 +14,7 @@ namespace d {
         internal static unsafe void DestroySqlLocPolBindingDlg(DSqlLocPolBindingDlg* b) {
             // The dialog is handed to its base type by a pointer cast, so DLocPolicyBindingDlg
             // must lie at the start of DSqlLocPolBindingDlg.
-            Module1.pwn(((DLocPolicyBindingDlg*)(b)));
+            Module1.DestroyLocPolicyBindingDlg(((DLocPolicyBindingDlg*)(b)));
         }
         
         internal static unsafe void RegisterStaticCleanup01() {
@@ -100,7 +100,7 @@ namespace d {
         internal static unsafe void DestroySqlSrvPolBindingDlg(DSqlSrvPolBindingDlg* b) {
             // This uses the same pointer cast to the base, so DSrvPolicyBindingDlg must lie at the
             // start of DSqlSrvPolBindingDlg.
-            Module1.rqt(((DSrvPolicyBindingDlg*)(b)));
+            Module1.DestroySrvPolicyBindingDlg(((DSrvPolicyBindingDlg*)(b)));
         }
         
         internal static unsafe void CRectOffset(CRect* b, int x, int y) {
@@ -153,20 +153,20 @@ namespace d {
         }
         
         internal static unsafe CObject* DTabFormViewCreateObject() {
-            // The storage is allocated first and constructed by rwu. A null allocation skips
-            // construction and yields null.
+            // The storage is allocated first and constructed by DTabFormViewInit. A null
+            // allocation skips construction and yields null.
             DTabFormView* view = ((DTabFormView*)(Module1.@new(608ul)));
             bool constructed = false;
             DTabFormView* result;
             try {
                 if ((view != null)) {
-                    result = Module1.rwu(view);
+                    result = Module1.DTabFormViewInit(view);
                 }
                 else {
                     result = null;
                 }
                 // This is set only after construction returns, including the null case, so the
-                // finally frees memory only when rwu threw.
+                // finally frees memory only when DTabFormViewInit threw.
                 constructed = true;
             }
             finally {
@@ -236,7 +236,7 @@ namespace d {
         }
         
         internal static unsafe void CTreeViewDestroy(CTreeView* b) {
-            Module1.tbv(((CCtrlView*)(b)));
+            Module1.CCtrlViewDestroy(((CCtrlView*)(b)));
         }
         
         internal static unsafe uint DTreeViewGetDefault(DTreeView* b) {
@@ -405,7 +405,7 @@ namespace d {
         }
         
         internal static unsafe void CAboutDlgDestroy(CAboutDlg* b) {
-            Module1.svl(((CDialog*)(b)));
+            Module1.CDialogDestroy(((CDialog*)(b)));
         }
         
         internal static unsafe void CAboutDlgDoDataExchange(CAboutDlg* b, CDataExchange* pDX) {
@@ -420,7 +420,7 @@ namespace d {
         }
         
         internal static unsafe void* CSqlApiDelete(CSqlApi* b, uint c) {
-            Module1.nmk(b);
+            Module1.CSqlApiDestroy(b);
             // The destructor always runs. The memory is freed only when bit 0 of c is set;
             // otherwise it stays with the caller, and b is returned in both cases.
             if (((c & 1u) != 0u)) {
@@ -430,7 +430,7 @@ namespace d {
         }
         
         internal static unsafe void* DDsmApiDLDelete(DDsmApiDL* b, uint c) {
-            Module1.tcm(b);
+            Module1.DDsmApiDLDestroy(b);
             if (((c & 1u) != 0u)) {
                 Module1.delete(((void*)(b)));
             }
@@ -438,7 +438,7 @@ namespace d {
         }
         
         internal static unsafe void* CLogDelete(CLog* b, uint c) {
-            Module1.tcu(b);
+            Module1.CLogDestroy(b);
             if (((c & 1u) != 0u)) {
                 Module1.delete(((void*)(b)));
             }
@@ -446,7 +446,7 @@ namespace d {
         }
         
         internal static unsafe void* TDPCTraceDelete(TDPCTrace* b, uint c) {
-            Module1.tdd(b);
+            Module1.TDPCTraceDestroy(b);
             if (((c & 1u) != 0u)) {
                 Module1.delete(((void*)(b)));
             }
@@ -968,7 +968,7 @@ namespace d {
         [SpecialName()]
         public static unsafe void Copy(global::d.SqlServerElem* b, global::d.SqlServerElem* c)
         {
-            global::d.Module1.ngl(b, c);
+            global::d.Module1.SqlServerElemCopy(b, c);
         }
     }
     
@@ -1000,7 +1000,7 @@ namespace d {
         [SpecialName()]
         public static unsafe void Copy(global::d.SqlDatabaseElem* b, global::d.SqlDatabaseElem* c)
         {
-            global::d.Module1.ngo(b, c);
+            global::d.Module1.SqlDatabaseElemCopy(b, c);
         }
     }
     
@@ -1016,7 +1016,7 @@ namespace d {
         [SpecialName()]
         public static unsafe void Copy(global::d.SqlGroupElem* b, global::d.SqlGroupElem* c)
         {
-            global::d.Module1.ngp(b, c);
+            global::d.Module1.SqlGroupElemCopy(b, c);
         }
     }
     
@@ -1032,7 +1032,7 @@ namespace d {
         [SpecialName()]
         public static unsafe void Copy(global::d.SqlFileElem* b, global::d.SqlFileElem* c)
         {
-            global::d.Module1.ngq(b, c);
+            global::d.Module1.SqlFileElemCopy(b, c);
         }
     }
     
@@ -1047,7 +1047,7 @@ namespace d {
         [SpecialName()]
         public static unsafe void Copy(global::d.SqlBackupParms* b, global::d.SqlBackupParms* c)
         {
-            global::d.Module1.ngs(b, c);
+            global::d.Module1.SqlBackupParmsCopy(b, c);
         }
     }
 }
