@@ -82,7 +82,7 @@ unsafe internal partial class Module1
 	{
 		// The position of each name fixes which field it labels, so reordering this array relabels
 		// every attribute in the output.
-		string[] array = new string[]
+		string[] fieldNames = new string[]
 		{
 			"SERVER",
 			"COMPONENT",
@@ -93,7 +93,7 @@ unsafe internal partial class Module1
 		int i;
 		// Accepted BACKUPTYPE values, matched without regard to case. "*" is a literal accepted
 		// value.
-		string[] array2 = new string[]
+		string[] backupTypes = new string[]
 		{
 			"FULL",
 			"COPY",
@@ -102,11 +102,10 @@ unsafe internal partial class Module1
 			"*"
 		};
 		int j;
-		string[] array3;
 		uint result;
 		if (hStr == null)
 		{
-			result = 4294967295u;
+			result = uint.MaxValue;
 		}
 		else
 		{
@@ -119,24 +118,24 @@ unsafe internal partial class Module1
 			};
 			// RemoveEmptyEntries drops empty fields, so "a^^b^c^d^e" counts five fields and shifts
 			// every later value one name to the left.
-			string[] array4 = hStr.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-			int num2 = array4.Length;
-			// Any count other than five is rejected here, which also keeps array4[i] in range
+			string[] fields = hStr.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+			int fieldCount = fields.Length;
+			// Any count other than five is rejected here, which also keeps fields[i] in range
 			// inside the loop.
-			if (num2 != array.Length)
+			if (fieldCount != fieldNames.Length)
 			{
 				result = 2003u;
 			}
 			else
 			{
-				for (i = 0; i < num2; i++)
+				for (i = 0; i < fieldCount; i++)
 				{
-					if (string.Compare(array[i], "BACKUPTYPE", true) == 0)
+					if (string.Compare(fieldNames[i], "BACKUPTYPE", true) == 0)
 					{
 						bool found = false;
-						for (j = 0; j < array2.Length; j++)
+						for (j = 0; j < backupTypes.Length; j++)
 						{
-							if (string.Compare(array4[i], array2[j], true) == 0)
+							if (string.Compare(fields[i], backupTypes[j], true) == 0)
 							{
 								found = true;
 								break;
@@ -152,13 +151,7 @@ unsafe internal partial class Module1
 					// Values go into the attribute text as given; a quote or '<' inside a field is
 					// not escaped. Example: "s1^c1^full^d1^m1" yields <POLICY SERVER="s1"
 					// COMPONENT="c1" BACKUPTYPE="full" BACKUPDESTINATION="d1" MGMTCLASS="m1" />.
-					array3 = new string[5];
-					array3[0] = hStrXml;
-					array3[1] = array[i];
-					array3[2] = "=\"";
-					array3[3] = array4[i];
-					array3[4] = "\" ";
-					hStrXml = string.Concat(array3);
+					hStrXml = hStrXml + fieldNames[i] + "=\"" + fields[i] + "\" ";
 				}
 				hStrXml += "/>";
 				result = 0u;
