@@ -315,7 +315,7 @@ internal partial class Module1 {
     /// buffer is larger.
     /// </summary>
     internal static unsafe void getEditText(CEdit* editfield, sbyte* stringBuffer, ushort maxLength) {
-        WndGetWindowText((CWnd*)editfield, stringBuffer, (int)maxLength);
+        WndGetWindowText((CWnd*)editfield, stringBuffer, maxLength);
     }
     internal static unsafe void enableEdit(CEdit* editfield, dsEnableState_t state) {
         WndEnableWindow((CWnd*)editfield, (int)state);
@@ -324,7 +324,7 @@ internal partial class Module1 {
         WndSetWindowText((CWnd*)textItem, newText);
     }
     internal static unsafe void getStaticText(CStatic* textItem, sbyte* stringBuffer, ushort maxLength) {
-        WndGetWindowText((CWnd*)textItem, stringBuffer, (int)maxLength);
+        WndGetWindowText((CWnd*)textItem, stringBuffer, maxLength);
     }
     internal static unsafe void enableStatic(CStatic* textItem, dsEnableState_t state) {
         WndEnableWindow((CWnd*)textItem, (int)state);
@@ -550,8 +550,7 @@ internal partial class Module1 {
         DPasswordPrompt* dialog = null;
         try {
             if (memory != null) {
-                // Built with no parent window. The overload at 641 is the one to use when the
-                // dialog needs an owner.
+                // Built with no parent window.
                 dialog = constructDPasswordPrompt(memory, null);
             }
             constructed = true;
@@ -922,7 +921,7 @@ internal partial class Module1 {
     /// to 0 otherwise.
     /// </summary>
     internal static void enableSplashScreen(int bEnable) {
-        lfx = bEnable != 0 && GetSystemMetrics(4096) == 0 ? 1 : 0;
+        splashScreenEnabled = bEnable != 0 && GetSystemMetrics(4096) == 0 ? 1 : 0;
     }
     /// <summary>
     /// The timer id is not checked, so any timer on the splash window triggers the same call.
