@@ -633,9 +633,9 @@ namespace d {
             if (naq != 0 && Interlocked.Exchange(ref nao, 1) == 0)
             {
                 // The count is lowered before the exit callback runs, and only the caller that
-                // brings naw to zero calls sph. With two loads outstanding, the first unload skips
-                // it.
-                bool flag = Interlocked.Decrement(ref naw) == 0;
+                // brings moduleLoadCount to zero calls sph. With two loads outstanding, the first
+                // unload skips it.
+                bool flag = Interlocked.Decrement(ref moduleLoadCount) == 0;
                 _app_exit_callback();
                 if (flag)
                 {
@@ -653,7 +653,7 @@ namespace d {
             {
                 // This undoes the increment made in LanguageSupportInitialize; as in DomainUnload,
                 // only the drop to zero leads to sph.
-                bool flag = Interlocked.Decrement(ref naw) == 0;
+                bool flag = Interlocked.Decrement(ref moduleLoadCount) == 0;
                 RunAppExitCallback();
                 if (flag)
                 {
@@ -689,8 +689,8 @@ namespace d {
         internal static unsafe void LanguageSupportInitialize(global::d.LanguageSupport* b)
         {
             // The increment sits in the finally of an empty try inside a constrained region, which
-            // a thread abort cannot interrupt. So flag is true exactly when naw was raised, and
-            // the catch blocks undo the count only in that case.
+            // a thread abort cannot interrupt. So flag is true exactly when moduleLoadCount was
+            // raised, and the catch blocks undo the count only in that case.
             bool flag = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
@@ -704,7 +704,7 @@ namespace d {
                 }
                 finally
                 {
-                    Interlocked.Increment(ref naw);
+                    Interlocked.Increment(ref moduleLoadCount);
                     flag = true;
                 }
                 spe(b);
@@ -798,7 +798,7 @@ namespace d {
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool HasLockObject()
         {
-            return spv() != null;
+            return GetLockObject() != null;
         }
         
         [DebuggerStepThrough()]
@@ -811,9 +811,9 @@ namespace d {
             {
                 ndh = 0L;
                 spu(new object());
-                ndg = 0;
+                lockReferenceCount = 0;
             }
-            ndg = ndg + 1;
+            lockReferenceCount = lockReferenceCount + 1;
         }
         
         [DebuggerStepThrough()]
@@ -822,8 +822,8 @@ namespace d {
         {
             // When the count reaches zero, spw runs. A release without a matching AddLockReference
             // drives the count below zero, and spw is then not called.
-            ndg = ndg + -1;
-            if (ndg == 0)
+            lockReferenceCount = lockReferenceCount - 1;
+            if (lockReferenceCount == 0)
             {
                 spw();
             }
@@ -835,14 +835,14 @@ namespace d {
         {
             // The lock object must exist here; Monitor.Enter throws ArgumentNullException when
             // given null.
-            Monitor.Enter(spv());
+            Monitor.Enter(GetLockObject());
         }
         
         [DebuggerStepThrough()]
         [SecurityCritical()]
         internal static void ExitLock()
         {
-            Monitor.Exit(spv());
+            Monitor.Exit(GetLockObject());
         }
         
         [DebuggerStepThrough()]
@@ -855,7 +855,7 @@ namespace d {
             bool flag = false;
             if (HasLockObject())
             {
-                Monitor.Enter(spv());
+                Monitor.Enter(GetLockObject());
                 flag = true;
             }
             return flag;
@@ -869,7 +869,7 @@ namespace d {
             bool flag = false;
             if (HasLockObject())
             {
-                Monitor.Exit(spv());
+                Monitor.Exit(GetLockObject());
                 flag = true;
             }
             return flag;
@@ -888,8 +888,8 @@ namespace d {
         [SecurityCritical()]
         internal static void ReleaseLockReferenceAppDomain()
         {
-            ndg = ndg + -1;
-            if (ndg == 0)
+            lockReferenceCount = lockReferenceCount - 1;
+            if (lockReferenceCount == 0)
             {
                 spw();
             }
@@ -901,18 +901,18 @@ namespace d {
         {
             bool flag = true;
             int result = 0;
-            // The table is allocated only when the lock exists. Otherwise 0 is returned and nde,
-            // ndf and ndd keep their earlier values.
+            // The table is allocated only when the lock exists. Otherwise 0 is returned and the
+            // table's begin, end and size keep their earlier values.
             if ((InitializeLock() == flag))
             {
-                // 256 bytes hold 32 function pointers of 8 bytes each on x64, which is why ndd is
-                // set to 32.
+                // 256 bytes hold 32 function pointers of 8 bytes each on x64, which is why the size
+                // is set to 32.
                 IntPtr ptr = Marshal.AllocHGlobal(256);
                 // Begin and end start as the same encoded pointer, which marks the table as empty.
                 // Both values are encoded, so they must be decoded before being used as addresses.
-                nde = ((delegate*<void>*)(EncodePointer(ptr.ToPointer())));
-                ndf = nde;
-                ndd = 32ul;
+                __onexitbegin_m = ((delegate*<void>*)(EncodePointer(ptr.ToPointer())));
+                __onexitend_m = __onexitbegin_m;
+                __exit_list_size_m = 32ul;
                 result = 1;
             }
             return result;
